@@ -119,6 +119,7 @@ namespace PosSales
             this.pictureEdit2 = new DevExpress.XtraEditors.PictureEdit();
             this.btnPayment = new DevExpress.XtraEditors.SimpleButton();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1.Panel1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1.Panel2)).BeginInit();
@@ -172,6 +173,29 @@ namespace PosSales
             this.splitContainerControl1.Location = new System.Drawing.Point(164, 82);
             this.splitContainerControl1.Margin = new System.Windows.Forms.Padding(2);
             this.splitContainerControl1.Name = "splitContainerControl1";
+            this.splitContainerControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainerControl1.Panel1.Controls.Add(this.labelControl13);
+            this.splitContainerControl1.Panel1.Controls.Add(this.dtSaleDate);
+            this.splitContainerControl1.Panel1.Controls.Add(this.labelControl7);
+            this.splitContainerControl1.Panel1.Controls.Add(this.txtBarcode);
+            this.splitContainerControl1.Panel1.Controls.Add(this.labelControl10);
+            this.splitContainerControl1.Panel1.Controls.Add(this.lueBatchno);
+            this.splitContainerControl1.Panel1.Controls.Add(this.lblStockQuantity);
+            this.splitContainerControl1.Panel1.Controls.Add(this.btnMinus);
+            this.splitContainerControl1.Panel1.Controls.Add(this.labelControl11);
+            this.splitContainerControl1.Panel1.Controls.Add(this.txtQty);
+            this.splitContainerControl1.Panel1.Controls.Add(this.btnPlus);
+            this.splitContainerControl1.Panel1.Controls.Add(this.simpleButton1);
+            this.splitContainerControl1.Panel1.Controls.Add(this.pictureEdit1);
+            this.splitContainerControl1.Panel1.Controls.Add(this.lblProduct);
+            this.splitContainerControl1.Panel1.Controls.Add(this.lblStockno);
+            this.splitContainerControl1.Panel1.Controls.Add(this.lblArticle);
+            this.splitContainerControl1.Panel1.Controls.Add(this.lblColor);
+            this.splitContainerControl1.Panel1.Controls.Add(this.lblSize);
+            this.splitContainerControl1.Panel1.Controls.Add(this.labelControl5);
+            this.splitContainerControl1.Panel1.Controls.Add(this.lblDiscountPer);
+            this.splitContainerControl1.Panel1.Controls.Add(this.labelControl6);
+            this.splitContainerControl1.Panel2.Controls.Add(this.splitContainerControl5);
             this.splitContainerControl1.Size = new System.Drawing.Size(920, 566);
             this.splitContainerControl1.SplitterPosition = 211;
             this.splitContainerControl1.TabIndex = 4;
@@ -182,8 +206,18 @@ namespace PosSales
             this.splitContainerControl5.Horizontal = false;
             this.splitContainerControl5.Location = new System.Drawing.Point(0, 0);
             this.splitContainerControl5.Name = "splitContainerControl5";
+            this.splitContainerControl5.Panel1.Controls.Add(this.splitContainerControl2);
+            this.splitContainerControl5.Panel2.Controls.Add(this.labelControl8);
+            this.splitContainerControl5.Panel2.Controls.Add(this.labelControl9);
+            this.splitContainerControl5.Panel2.Controls.Add(this.txtSgstAmt);
+            this.splitContainerControl5.Panel2.Controls.Add(this.labelControl12);
+            this.splitContainerControl5.Panel2.Controls.Add(this.txtCgstAmt);
+            this.splitContainerControl5.Panel2.Controls.Add(this.labelControl14);
+            this.splitContainerControl5.Panel2.Controls.Add(this.txtIgstAmt);
+            this.splitContainerControl5.Panel2.Controls.Add(this.labelControl16);
+            this.splitContainerControl5.Panel2.Controls.Add(this.txtTotaltax);
             this.splitContainerControl5.Size = new System.Drawing.Size(524, 449);
-            this.splitContainerControl5.SplitterPosition = 608;
+            this.splitContainerControl5.SplitterPosition = 440;
             this.splitContainerControl5.TabIndex = 1;
             // 
             // labelControl8
@@ -194,6 +228,7 @@ namespace PosSales
             this.labelControl8.Appearance.Options.UseForeColor = true;
             this.labelControl8.Location = new System.Drawing.Point(23, 8);
             this.labelControl8.Name = "labelControl8";
+            this.labelControl8.Text = "GST";
             this.labelControl8.Size = new System.Drawing.Size(91, 33);
             this.labelControl8.TabIndex = 9;
             // 
@@ -205,6 +240,7 @@ namespace PosSales
             this.labelControl9.Appearance.Options.UseForeColor = true;
             this.labelControl9.Location = new System.Drawing.Point(128, 8);
             this.labelControl9.Name = "labelControl9";
+            this.labelControl9.Text = "SGST";
             this.labelControl9.Size = new System.Drawing.Size(89, 33);
             this.labelControl9.TabIndex = 10;
             // 
@@ -216,6 +252,7 @@ namespace PosSales
             this.labelControl12.Appearance.Options.UseForeColor = true;
             this.labelControl12.Location = new System.Drawing.Point(386, 8);
             this.labelControl12.Name = "labelControl12";
+            this.labelControl12.Text = "CGST";
             this.labelControl12.Size = new System.Drawing.Size(90, 33);
             this.labelControl12.TabIndex = 12;
             // 
@@ -227,6 +264,7 @@ namespace PosSales
             this.labelControl14.Appearance.Options.UseForeColor = true;
             this.labelControl14.Location = new System.Drawing.Point(649, 8);
             this.labelControl14.Name = "labelControl14";
+            this.labelControl14.Text = "IGST";
             this.labelControl14.Size = new System.Drawing.Size(85, 33);
             this.labelControl14.TabIndex = 14;
             // 
@@ -238,6 +276,7 @@ namespace PosSales
             this.labelControl16.Appearance.Options.UseForeColor = true;
             this.labelControl16.Location = new System.Drawing.Point(913, 8);
             this.labelControl16.Name = "labelControl16";
+            this.labelControl16.Text = "Total Tax";
             this.labelControl16.Size = new System.Drawing.Size(144, 33);
             this.labelControl16.TabIndex = 16;
             // 
@@ -291,6 +330,8 @@ namespace PosSales
             this.splitContainerControl2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainerControl2.Location = new System.Drawing.Point(0, 0);
             this.splitContainerControl2.Name = "splitContainerControl2";
+            this.splitContainerControl2.Panel1.Controls.Add(this.splitContainerControl3);
+            this.splitContainerControl2.Panel2.Controls.Add(this.splitContainerControl4);
             this.splitContainerControl2.Size = new System.Drawing.Size(524, 437);
             this.splitContainerControl2.SplitterPosition = 284;
             this.splitContainerControl2.TabIndex = 0;
@@ -301,6 +342,13 @@ namespace PosSales
             this.splitContainerControl4.Horizontal = false;
             this.splitContainerControl4.Location = new System.Drawing.Point(0, 0);
             this.splitContainerControl4.Name = "splitContainerControl4";
+            this.splitContainerControl4.Panel1.Controls.Add(this.gridControl2);
+            this.splitContainerControl4.Panel2.Controls.Add(this.btnCash);
+            this.splitContainerControl4.Panel2.Controls.Add(this.txtCash);
+            this.splitContainerControl4.Panel2.Controls.Add(this.btnUPI);
+            this.splitContainerControl4.Panel2.Controls.Add(this.txtUpi);
+            this.splitContainerControl4.Panel2.Controls.Add(this.btnCard);
+            this.splitContainerControl4.Panel2.Controls.Add(this.txtCard);
             this.splitContainerControl4.ScrollBarSmallChange = 3;
             this.splitContainerControl4.Size = new System.Drawing.Size(228, 437);
             this.splitContainerControl4.SplitterPosition = 211;
@@ -322,6 +370,33 @@ namespace PosSales
             // 
             this.gridView2.GridControl = this.gridControl2;
             this.gridView2.Name = "gridView2";
+            this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.FactoryID,
+            this.BrandID,
+            this.GoodsSalesID,
+            this.GoodsBarcodeHeaderID,
+            this.ItemEANBarcodeID,
+            this.ItemID,
+            this.StockNo,
+            this.StyleName,
+            this.TaxPercentage,
+            this.SizeID,
+            this.SizeName,
+            this.EanBarcode,
+            this.BatchNo,
+            this.BalanceQuantity,
+            this.CostPrice,
+            this.MrpPrice,
+            this.SellingPrice,
+            this.ItemName,
+            this.DiscountPercentage,
+            this.DiscountPrice,
+            this.DiscountAmount,
+            this.ProductName,
+            this.Qty,
+            this.TempID,
+            this.TaxPatternID,
+            this.SellingAmount});
             this.gridView2.OptionsView.ShowFooter = true;
             // 
             // gridView1
@@ -642,6 +717,7 @@ namespace PosSales
             this.lblStockQuantity.Appearance.Options.UseFont = true;
             this.lblStockQuantity.Location = new System.Drawing.Point(664, 33);
             this.lblStockQuantity.Name = "lblStockQuantity";
+            this.lblStockQuantity.Text = "0";
             this.lblStockQuantity.Size = new System.Drawing.Size(17, 33);
             this.lblStockQuantity.TabIndex = 2;
             // 
@@ -668,6 +744,7 @@ namespace PosSales
             this.lblProduct.Appearance.Options.UseFont = true;
             this.lblProduct.Location = new System.Drawing.Point(238, 81);
             this.lblProduct.Name = "lblProduct";
+            this.lblProduct.Text = "Product";
             this.lblProduct.Size = new System.Drawing.Size(52, 21);
             this.lblProduct.TabIndex = 5;
             // 
@@ -677,6 +754,7 @@ namespace PosSales
             this.lblStockno.Appearance.Options.UseFont = true;
             this.lblStockno.Location = new System.Drawing.Point(617, 81);
             this.lblStockno.Name = "lblStockno";
+            this.lblStockno.Text = "StockNo";
             this.lblStockno.Size = new System.Drawing.Size(82, 21);
             this.lblStockno.TabIndex = 6;
             // 
@@ -686,6 +764,7 @@ namespace PosSales
             this.lblArticle.Appearance.Options.UseFont = true;
             this.lblArticle.Location = new System.Drawing.Point(238, 116);
             this.lblArticle.Name = "lblArticle";
+            this.lblArticle.Text = "Article";
             this.lblArticle.Size = new System.Drawing.Size(123, 21);
             this.lblArticle.TabIndex = 7;
             // 
@@ -695,6 +774,7 @@ namespace PosSales
             this.lblColor.Appearance.Options.UseFont = true;
             this.lblColor.Location = new System.Drawing.Point(238, 153);
             this.lblColor.Name = "lblColor";
+            this.lblColor.Text = "Color";
             this.lblColor.Size = new System.Drawing.Size(47, 21);
             this.lblColor.TabIndex = 8;
             // 
@@ -713,6 +793,7 @@ namespace PosSales
             this.labelControl5.Appearance.Options.UseFont = true;
             this.labelControl5.Location = new System.Drawing.Point(680, 153);
             this.labelControl5.Name = "labelControl5";
+            this.labelControl5.Text = "Discount";
             this.labelControl5.Size = new System.Drawing.Size(76, 21);
             this.labelControl5.TabIndex = 11;
             // 
@@ -722,6 +803,7 @@ namespace PosSales
             this.lblDiscountPer.Appearance.Options.UseFont = true;
             this.lblDiscountPer.Location = new System.Drawing.Point(766, 149);
             this.lblDiscountPer.Name = "lblDiscountPer";
+            this.lblDiscountPer.Text = "0";
             this.lblDiscountPer.Size = new System.Drawing.Size(30, 28);
             this.lblDiscountPer.TabIndex = 12;
             // 
@@ -731,6 +813,7 @@ namespace PosSales
             this.labelControl6.Appearance.Options.UseFont = true;
             this.labelControl6.Location = new System.Drawing.Point(807, 149);
             this.labelControl6.Name = "labelControl6";
+            this.labelControl6.Text = "%";
             this.labelControl6.Size = new System.Drawing.Size(28, 28);
             this.labelControl6.TabIndex = 13;
             // 
@@ -740,6 +823,7 @@ namespace PosSales
             this.labelControl7.Appearance.Options.UseFont = true;
             this.labelControl7.Location = new System.Drawing.Point(227, 3);
             this.labelControl7.Name = "labelControl7";
+            this.labelControl7.Text = "EAN Barcode";
             this.labelControl7.Size = new System.Drawing.Size(70, 21);
             this.labelControl7.TabIndex = 14;
             // 
@@ -749,6 +833,7 @@ namespace PosSales
             this.labelControl10.Appearance.Options.UseFont = true;
             this.labelControl10.Location = new System.Drawing.Point(450, 3);
             this.labelControl10.Name = "labelControl10";
+            this.labelControl10.Text = "Batch No";
             this.labelControl10.Size = new System.Drawing.Size(78, 21);
             this.labelControl10.TabIndex = 15;
             // 
@@ -772,6 +857,7 @@ namespace PosSales
             this.labelControl11.Appearance.Options.UseFont = true;
             this.labelControl11.Location = new System.Drawing.Point(747, 3);
             this.labelControl11.Name = "labelControl11";
+            this.labelControl11.Text = "Qty";
             this.labelControl11.Size = new System.Drawing.Size(31, 21);
             this.labelControl11.TabIndex = 16;
             // 
@@ -781,6 +867,7 @@ namespace PosSales
             this.labelControl13.Appearance.Options.UseFont = true;
             this.labelControl13.Location = new System.Drawing.Point(37, 3);
             this.labelControl13.Name = "labelControl13";
+            this.labelControl13.Text = "Sale Date";
             this.labelControl13.Size = new System.Drawing.Size(81, 21);
             this.labelControl13.TabIndex = 17;
             // 
@@ -790,6 +877,7 @@ namespace PosSales
             this.btnPlus.Appearance.Options.UseFont = true;
             this.btnPlus.Location = new System.Drawing.Point(832, 33);
             this.btnPlus.Name = "btnPlus";
+            this.btnPlus.Text = "+";
             this.btnPlus.Size = new System.Drawing.Size(34, 33);
             this.btnPlus.TabIndex = 8;
             this.btnPlus.Click += new System.EventHandler(this.btnPlus_Click);
@@ -800,6 +888,7 @@ namespace PosSales
             this.btnMinus.Appearance.Options.UseFont = true;
             this.btnMinus.Location = new System.Drawing.Point(702, 33);
             this.btnMinus.Name = "btnMinus";
+            this.btnMinus.Text = "-";
             this.btnMinus.Size = new System.Drawing.Size(34, 33);
             this.btnMinus.TabIndex = 20;
             this.btnMinus.Click += new System.EventHandler(this.btnMinus_Click);
@@ -814,6 +903,7 @@ namespace PosSales
             this.simpleButton1.AppearanceHovered.Options.UseBackColor = true;
             this.simpleButton1.Location = new System.Drawing.Point(898, 22);
             this.simpleButton1.Name = "simpleButton1";
+            this.simpleButton1.Text = "Add";
             this.simpleButton1.Size = new System.Drawing.Size(114, 54);
             this.simpleButton1.TabIndex = 2;
             this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
@@ -824,6 +914,17 @@ namespace PosSales
             this.splitContainerControl3.Horizontal = false;
             this.splitContainerControl3.Location = new System.Drawing.Point(0, 0);
             this.splitContainerControl3.Name = "splitContainerControl3";
+            this.splitContainerControl3.Panel1.Controls.Add(this.labelControl1);
+            this.splitContainerControl3.Panel1.Controls.Add(this.slkueCustomer);
+            this.splitContainerControl3.Panel1.Controls.Add(this.txtCustomername);
+            this.splitContainerControl3.Panel1.Controls.Add(this.txtPhoneno);
+            this.splitContainerControl3.Panel1.Controls.Add(this.btnCustomerAdd);
+            this.splitContainerControl3.Panel1.Controls.Add(this.labelControl2);
+            this.splitContainerControl3.Panel1.Controls.Add(this.lblSalesValue);
+            this.splitContainerControl3.Panel1.Controls.Add(this.labelControl3);
+            this.splitContainerControl3.Panel1.Controls.Add(this.lblDiscountValue);
+            this.splitContainerControl3.Panel1.Controls.Add(this.labelControl4);
+            this.splitContainerControl3.Panel1.Controls.Add(this.lblInvoiceValue);
             this.splitContainerControl3.Size = new System.Drawing.Size(284, 437);
             this.splitContainerControl3.SplitterPosition = 324;
             this.splitContainerControl3.TabIndex = 0;
@@ -838,6 +939,7 @@ namespace PosSales
             this.btnUPI.AppearanceHovered.Options.UseBackColor = true;
             this.btnUPI.Location = new System.Drawing.Point(8, 80);
             this.btnUPI.Name = "btnUPI";
+            this.btnUPI.Text = "UPI";
             this.btnUPI.Size = new System.Drawing.Size(106, 54);
             this.btnUPI.TabIndex = 4;
             this.btnUPI.Click += new System.EventHandler(this.btnUPI_Click);
@@ -852,6 +954,7 @@ namespace PosSales
             this.btnCash.AppearanceHovered.Options.UseBackColor = true;
             this.btnCash.Location = new System.Drawing.Point(8, 20);
             this.btnCash.Name = "btnCash";
+            this.btnCash.Text = "Cash";
             this.btnCash.Size = new System.Drawing.Size(106, 54);
             this.btnCash.TabIndex = 5;
             this.btnCash.Click += new System.EventHandler(this.btnCash_Click);
@@ -866,6 +969,7 @@ namespace PosSales
             this.btnCard.AppearanceHovered.Options.UseBackColor = true;
             this.btnCard.Location = new System.Drawing.Point(10, 140);
             this.btnCard.Name = "btnCard";
+            this.btnCard.Text = "Card";
             this.btnCard.Size = new System.Drawing.Size(106, 54);
             this.btnCard.TabIndex = 6;
             this.btnCard.Click += new System.EventHandler(this.btnCard_Click);
@@ -900,6 +1004,7 @@ namespace PosSales
             this.labelControl2.Appearance.Options.UseFont = true;
             this.labelControl2.Location = new System.Drawing.Point(15, 205);
             this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Text = "Sales Value";
             this.labelControl2.Size = new System.Drawing.Size(99, 21);
             this.labelControl2.TabIndex = 4;
             // 
@@ -912,6 +1017,7 @@ namespace PosSales
             this.slkueCustomer.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.slkueCustomer.Properties.NullText = "";
+            this.slkueCustomer.Properties.PopupView = this.searchLookUpEdit1View;
             this.slkueCustomer.Size = new System.Drawing.Size(210, 35);
             this.slkueCustomer.TabIndex = 1;
             this.slkueCustomer.EditValueChanged += new System.EventHandler(this.slkueCustomer_EditValueChanged);
@@ -938,6 +1044,7 @@ namespace PosSales
             this.labelControl3.Appearance.Options.UseFont = true;
             this.labelControl3.Location = new System.Drawing.Point(15, 243);
             this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Text = "Discount Value";
             this.labelControl3.Size = new System.Drawing.Size(139, 21);
             this.labelControl3.TabIndex = 5;
             // 
@@ -958,6 +1065,7 @@ namespace PosSales
             this.labelControl1.Appearance.Options.UseFont = true;
             this.labelControl1.Location = new System.Drawing.Point(15, 18);
             this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Text = "Customer";
             this.labelControl1.Size = new System.Drawing.Size(147, 21);
             this.labelControl1.TabIndex = 0;
             // 
@@ -967,6 +1075,7 @@ namespace PosSales
             this.labelControl4.Appearance.Options.UseFont = true;
             this.labelControl4.Location = new System.Drawing.Point(15, 280);
             this.labelControl4.Name = "labelControl4";
+            this.labelControl4.Text = "Invoice Value";
             this.labelControl4.Size = new System.Drawing.Size(127, 21);
             this.labelControl4.TabIndex = 6;
             // 
@@ -976,6 +1085,7 @@ namespace PosSales
             this.btnCustomerAdd.Appearance.Options.UseFont = true;
             this.btnCustomerAdd.Location = new System.Drawing.Point(225, 142);
             this.btnCustomerAdd.Name = "btnCustomerAdd";
+            this.btnCustomerAdd.Text = "+";
             this.btnCustomerAdd.PaintStyle = DevExpress.XtraEditors.Controls.PaintStyles.Light;
             this.btnCustomerAdd.Size = new System.Drawing.Size(36, 36);
             this.btnCustomerAdd.TabIndex = 7;
@@ -989,6 +1099,7 @@ namespace PosSales
             this.lblSalesValue.Appearance.Options.UseForeColor = true;
             this.lblSalesValue.Location = new System.Drawing.Point(159, 204);
             this.lblSalesValue.Name = "lblSalesValue";
+            this.lblSalesValue.Text = "0";
             this.lblSalesValue.Size = new System.Drawing.Size(82, 28);
             this.lblSalesValue.TabIndex = 12;
             // 
@@ -1000,6 +1111,7 @@ namespace PosSales
             this.lblDiscountValue.Appearance.Options.UseForeColor = true;
             this.lblDiscountValue.Location = new System.Drawing.Point(159, 240);
             this.lblDiscountValue.Name = "lblDiscountValue";
+            this.lblDiscountValue.Text = "0";
             this.lblDiscountValue.Size = new System.Drawing.Size(82, 28);
             this.lblDiscountValue.TabIndex = 13;
             // 
@@ -1011,6 +1123,7 @@ namespace PosSales
             this.lblInvoiceValue.Appearance.Options.UseForeColor = true;
             this.lblInvoiceValue.Location = new System.Drawing.Point(159, 276);
             this.lblInvoiceValue.Name = "lblInvoiceValue";
+            this.lblInvoiceValue.Text = "0";
             this.lblInvoiceValue.Size = new System.Drawing.Size(82, 28);
             this.lblInvoiceValue.TabIndex = 14;
             // 
@@ -1018,6 +1131,18 @@ namespace PosSales
             // 
             this.gcNumeriText.Location = new System.Drawing.Point(10, 184);
             this.gcNumeriText.Name = "gcNumeriText";
+            this.gcNumeriText.Controls.Add(this.btnOne);
+            this.gcNumeriText.Controls.Add(this.btnTwo);
+            this.gcNumeriText.Controls.Add(this.btnThree);
+            this.gcNumeriText.Controls.Add(this.btnFour);
+            this.gcNumeriText.Controls.Add(this.btnFive);
+            this.gcNumeriText.Controls.Add(this.btnSix);
+            this.gcNumeriText.Controls.Add(this.btnSeven);
+            this.gcNumeriText.Controls.Add(this.btnEight);
+            this.gcNumeriText.Controls.Add(this.btnNine);
+            this.gcNumeriText.Controls.Add(this.btnZero);
+            this.gcNumeriText.Controls.Add(this.btnClear);
+            this.gcNumeriText.Controls.Add(this.btnClose);
             this.gcNumeriText.Size = new System.Drawing.Size(270, 496);
             this.gcNumeriText.TabIndex = 1;
             // 
@@ -1027,6 +1152,7 @@ namespace PosSales
             this.btnOne.Appearance.Options.UseFont = true;
             this.btnOne.Location = new System.Drawing.Point(12, 45);
             this.btnOne.Name = "btnOne";
+            this.btnOne.Text = "1";
             this.btnOne.Size = new System.Drawing.Size(60, 43);
             this.btnOne.TabIndex = 0;
             this.btnOne.Click += new System.EventHandler(this.btnOne_Click);
@@ -1037,6 +1163,7 @@ namespace PosSales
             this.btnTwo.Appearance.Options.UseFont = true;
             this.btnTwo.Location = new System.Drawing.Point(97, 45);
             this.btnTwo.Name = "btnTwo";
+            this.btnTwo.Text = "2";
             this.btnTwo.Size = new System.Drawing.Size(60, 43);
             this.btnTwo.TabIndex = 1;
             this.btnTwo.Click += new System.EventHandler(this.btnTwo_Click);
@@ -1047,6 +1174,7 @@ namespace PosSales
             this.btnThree.Appearance.Options.UseFont = true;
             this.btnThree.Location = new System.Drawing.Point(182, 45);
             this.btnThree.Name = "btnThree";
+            this.btnThree.Text = "3";
             this.btnThree.Size = new System.Drawing.Size(60, 43);
             this.btnThree.TabIndex = 2;
             this.btnThree.Click += new System.EventHandler(this.btnThree_Click);
@@ -1057,6 +1185,7 @@ namespace PosSales
             this.btnFour.Appearance.Options.UseFont = true;
             this.btnFour.Location = new System.Drawing.Point(12, 110);
             this.btnFour.Name = "btnFour";
+            this.btnFour.Text = "4";
             this.btnFour.Size = new System.Drawing.Size(60, 43);
             this.btnFour.TabIndex = 3;
             this.btnFour.Click += new System.EventHandler(this.btnFour_Click);
@@ -1067,6 +1196,7 @@ namespace PosSales
             this.btnFive.Appearance.Options.UseFont = true;
             this.btnFive.Location = new System.Drawing.Point(97, 110);
             this.btnFive.Name = "btnFive";
+            this.btnFive.Text = "5";
             this.btnFive.Size = new System.Drawing.Size(60, 43);
             this.btnFive.TabIndex = 4;
             this.btnFive.Click += new System.EventHandler(this.btnFive_Click);
@@ -1077,6 +1207,7 @@ namespace PosSales
             this.btnSix.Appearance.Options.UseFont = true;
             this.btnSix.Location = new System.Drawing.Point(182, 110);
             this.btnSix.Name = "btnSix";
+            this.btnSix.Text = "6";
             this.btnSix.Size = new System.Drawing.Size(60, 43);
             this.btnSix.TabIndex = 6;
             this.btnSix.Click += new System.EventHandler(this.btnSix_Click);
@@ -1087,6 +1218,7 @@ namespace PosSales
             this.btnSeven.Appearance.Options.UseFont = true;
             this.btnSeven.Location = new System.Drawing.Point(14, 177);
             this.btnSeven.Name = "btnSeven";
+            this.btnSeven.Text = "7";
             this.btnSeven.Size = new System.Drawing.Size(60, 43);
             this.btnSeven.TabIndex = 7;
             this.btnSeven.Click += new System.EventHandler(this.btnSeven_Click);
@@ -1097,6 +1229,7 @@ namespace PosSales
             this.btnEight.Appearance.Options.UseFont = true;
             this.btnEight.Location = new System.Drawing.Point(99, 177);
             this.btnEight.Name = "btnEight";
+            this.btnEight.Text = "8";
             this.btnEight.Size = new System.Drawing.Size(60, 43);
             this.btnEight.TabIndex = 8;
             this.btnEight.Click += new System.EventHandler(this.btnEight_Click);
@@ -1107,6 +1240,7 @@ namespace PosSales
             this.btnNine.Appearance.Options.UseFont = true;
             this.btnNine.Location = new System.Drawing.Point(184, 177);
             this.btnNine.Name = "btnNine";
+            this.btnNine.Text = "9";
             this.btnNine.Size = new System.Drawing.Size(60, 43);
             this.btnNine.TabIndex = 9;
             this.btnNine.Click += new System.EventHandler(this.btnNine_Click);
@@ -1117,6 +1251,7 @@ namespace PosSales
             this.btnZero.Appearance.Options.UseFont = true;
             this.btnZero.Location = new System.Drawing.Point(97, 237);
             this.btnZero.Name = "btnZero";
+            this.btnZero.Text = "0";
             this.btnZero.Size = new System.Drawing.Size(60, 43);
             this.btnZero.TabIndex = 10;
             this.btnZero.Click += new System.EventHandler(this.btnZero_Click);
@@ -1127,6 +1262,7 @@ namespace PosSales
             this.btnClear.Appearance.Options.UseFont = true;
             this.btnClear.Location = new System.Drawing.Point(182, 237);
             this.btnClear.Name = "btnClear";
+            this.btnClear.Text = "Clear";
             this.btnClear.Size = new System.Drawing.Size(60, 43);
             this.btnClear.TabIndex = 11;
             this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
@@ -1137,21 +1273,24 @@ namespace PosSales
             this.btnClose.Appearance.Options.UseFont = true;
             this.btnClose.Location = new System.Drawing.Point(237, 0);
             this.btnClose.Name = "btnClose";
+            this.btnClose.Text = "X";
             this.btnClose.Size = new System.Drawing.Size(30, 30);
             this.btnClose.TabIndex = 10;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new System.Drawing.Point(1163, 9);
+            this.btnCancel.Location = new System.Drawing.Point(1128, 9);
             this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Text = "Cancel";
             this.btnCancel.Size = new System.Drawing.Size(129, 54);
             this.btnCancel.TabIndex = 0;
             // 
             // btnPrint
             // 
-            this.btnPrint.Location = new System.Drawing.Point(1010, 9);
+            this.btnPrint.Location = new System.Drawing.Point(995, 9);
             this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Text = "Print";
             this.btnPrint.Size = new System.Drawing.Size(129, 54);
             this.btnPrint.TabIndex = 1;
             // 
@@ -1159,6 +1298,7 @@ namespace PosSales
             // 
             this.btnSave.Location = new System.Drawing.Point(860, 9);
             this.btnSave.Name = "btnSave";
+            this.btnSave.Text = "Save";
             this.btnSave.Size = new System.Drawing.Size(129, 54);
             this.btnSave.TabIndex = 2;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
@@ -1171,6 +1311,7 @@ namespace PosSales
             this.btnNew.AppearanceHovered.Options.UseBackColor = true;
             this.btnNew.Location = new System.Drawing.Point(559, 9);
             this.btnNew.Name = "btnNew";
+            this.btnNew.Text = "New";
             this.btnNew.Size = new System.Drawing.Size(129, 54);
             this.btnNew.TabIndex = 3;
             this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
@@ -1191,18 +1332,32 @@ namespace PosSales
             this.btnPayment.AppearanceHovered.Options.UseBackColor = true;
             this.btnPayment.Location = new System.Drawing.Point(708, 9);
             this.btnPayment.Name = "btnPayment";
+            this.btnPayment.Text = "Payment";
             this.btnPayment.Size = new System.Drawing.Size(129, 54);
             this.btnPayment.TabIndex = 7;
             // 
             // layoutControl1
             // 
             this.layoutControl1.Controls.Add(this.splitContainerControl1);
+            this.layoutControl1.Controls.Add(this.gcNumeriText);
+            this.layoutControl1.Controls.Add(this.pictureEdit2);
+            this.layoutControl1.Controls.Add(this.btnNew);
+            this.layoutControl1.Controls.Add(this.btnPayment);
+            this.layoutControl1.Controls.Add(this.btnSave);
+            this.layoutControl1.Controls.Add(this.btnPrint);
+            this.layoutControl1.Controls.Add(this.btnCancel);
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Padding = new System.Windows.Forms.Padding(0, 66, 0, 0);
             this.layoutControl1.Root = null;
             this.layoutControl1.Size = new System.Drawing.Size(1544, 777);
             this.layoutControl1.TabIndex = 0;
             this.layoutControl1.Text = "layoutControl1";
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.splitContainerControl1;
             // 
             // frmPosSales
             // 

@@ -205,6 +205,8 @@ namespace DevExpress.XtraEditors
 
     public class PictureEdit : PictureBox
     {
+        public PictureEdit() { BorderStyle = BorderStyle.FixedSingle; }
+
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
     }
 
@@ -326,9 +328,11 @@ namespace DevExpress.XtraEditors
         void ISupportInitialize.EndInit() { }
     }
 
-    /// <summary>SplitterPosition is the size of Panel1, which keeps it when the control resizes.</summary>
+    /// <summary>SplitterPosition is the size of Panel1, which keeps it whenever the control is big enough.</summary>
     public class SplitContainerControl : SplitContainer
     {
+        int position;
+
         public SplitContainerControl()
         {
             FixedPanel = FixedPanel.Panel1;
@@ -339,7 +343,7 @@ namespace DevExpress.XtraEditors
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel();
         public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel();
         public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
-        public int SplitterPosition { get => SplitterDistance; set => SplitterDistance = value; }
+        public int SplitterPosition { get => position; set { position = value; ApplyPosition(); } }
         public new BorderStyles BorderStyle
         {
             get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.Default : BorderStyles.Simple;
@@ -347,5 +351,18 @@ namespace DevExpress.XtraEditors
         }
 
         public int ScrollBarSmallChange { get; set; }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            ApplyPosition();
+        }
+
+        void ApplyPosition()
+        {
+            int room = (Horizontal ? Width : Height) - SplitterWidth - Panel2MinSize;
+            if (position > 0)
+                SplitterDistance = Math.Max(Panel1MinSize, Math.Min(position, room));
+        }
     }
 }

@@ -18,8 +18,27 @@ namespace PosSales.Tests
                 Assert.Contains("Ravi Kumar", customers);
                 Assert.DoesNotContain("Meena Iyer", customers);
                 Assert.Equal(DateTime.Today, screen.Get<DateEdit>("dtSaleDate").DateTime.Date);
-                Assert.Equal(new[] { "Card", "Cash", "UPI" }, screen.Get<DataTable>("ldtSalesPayment").Rows.Cast<DataRow>().Select(row => row["PaymentMode"]));
+                Assert.Equal(new[] { "Card", "Cash", "UPI" }, screen.Table("ldtSalesPayment").Rows.Cast<DataRow>().Select(row => row["PaymentMode"]));
                 Assert.False(screen.Get<GroupControl>("gcNumeriText").Visible);
+            });
+        }
+
+        [Fact]
+        public void TheKeypadTypesIntoThePhoneOrBarcodeBoxClearsTheLastDigitAndHidesOnX()
+        {
+            Screen.Run(screen =>
+            {
+                var keypad = screen.Get<GroupControl>("gcNumeriText");
+                screen.Raise("txtPhoneno", "OnClick", EventArgs.Empty);
+                Assert.True(keypad.Visible);
+                foreach (var key in new[] { "btnNine", "btnEight", "btnSeven", "btnZero", "btnClear", "btnOne" })
+                    screen.Click(key);
+                screen.Raise("txtBarcode", "OnDoubleClick", EventArgs.Empty);
+                screen.Click("btnFive");
+                screen.Click("btnClose");
+                Assert.Equal("9871", screen.Get<TextEdit>("txtPhoneno").Text);
+                Assert.Equal("5", screen.Get<TextEdit>("txtBarcode").Text);
+                Assert.False(keypad.Visible);
             });
         }
     }

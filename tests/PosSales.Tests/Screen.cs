@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -13,13 +15,28 @@ using Xunit;
 namespace PosSales.Tests
 {
     /// <summary>
-    /// A shown sales screen, run on its own STA thread, whose Load has filled the customer list.
+    /// A shown sales screen whose Load has filled the customer list. All screens run on one STA
+    /// thread, since Mono's Windows Forms posts every await's continuation to the first UI thread.
     /// Each message box is recorded and closed; an exception in a handler fails the test.
     /// </summary>
     class Screen
     {
         const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        static Screen current;
         Exception thrown;
+
+        static Screen()
+        {
+            var thread = new Thread(() =>
+            {
+                Application.ThreadException += (s, e) => current.thrown = e.Exception;
+                foreach (var test in work.GetConsumingEnumerable())
+                    test();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
 
         public frmPosSales Form { get; private set; }
         public List<string> Messages { get; } = new List<string>();
@@ -27,30 +44,31 @@ namespace PosSales.Tests
         public static void Run(Action<Screen> test)
         {
             Exception failure = null;
-            var thread = new Thread(() =>
+            using (var done = new ManualResetEventSlim())
             {
-                var screen = new Screen();
-                try
+                work.Add(() =>
                 {
-                    screen.Open();
-                    test(screen);
-                }
-                catch (Exception e)
-                {
-                    failure = e;
-                }
-                screen.Form?.Close();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+                    current = new Screen();
+                    try
+                    {
+                        current.Open();
+                        test(current);
+                    }
+                    catch (Exception e)
+                    {
+                        failure = e;
+                    }
+                    current.Form?.Close();
+                    done.Set();
+                });
+                done.Wait();
+            }
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
         }
 
         void Open()
         {
-            Application.ThreadException += (s, e) => thrown = e.Exception;
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -62,11 +80,20 @@ namespace PosSales.Tests
             };
             timer.Start();
             Form = new frmPosSales();
+            Form.Disposed += (s, e) => timer.Dispose();
             Form.Show();
             WaitFor(() => Get<SearchLookUpEdit>("slkueCustomer").Items.Count > 0);
         }
 
-        public T Get<T>(string name) => (T)typeof(frmPosSales).GetField(name, Hidden).GetValue(Form);
+        public T Get<T>(string name) where T : Control => (T)Form.Controls.Find(name, true).Single();
+
+        public DataTable Table(string name) => (DataTable)typeof(frmPosSales).GetField(name, Hidden).GetValue(Form);
+
+        public void Click(string button) => Get<Button>(button).PerformClick();
+
+        /// <summary>Raises a control's event as the user's click, double-click or key press does.</summary>
+        public void Raise(string control, string onEvent, EventArgs e) =>
+            typeof(Control).GetMethod(onEvent, Hidden).Invoke(Get<Control>(control), new object[] { e });
 
         public void WaitFor(Func<bool> done)
         {
