@@ -976,6 +976,7 @@ namespace PosSales
             // 
             // txtCash
             // 
+            this.txtCash.EditValue = "0";
             this.txtCash.Location = new System.Drawing.Point(132, 17);
             this.txtCash.Name = "txtCash";
             this.txtCash.Properties.AutoHeight = false;
@@ -984,6 +985,7 @@ namespace PosSales
             // 
             // txtUpi
             // 
+            this.txtUpi.EditValue = "0";
             this.txtUpi.Location = new System.Drawing.Point(132, 77);
             this.txtUpi.Name = "txtUpi";
             this.txtUpi.Properties.AutoHeight = false;
@@ -992,6 +994,7 @@ namespace PosSales
             // 
             // txtCard
             // 
+            this.txtCard.EditValue = "0";
             this.txtCard.Location = new System.Drawing.Point(132, 137);
             this.txtCard.Name = "txtCard";
             this.txtCard.Properties.AutoHeight = false;

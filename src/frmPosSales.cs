@@ -308,7 +308,7 @@ namespace PosSales
                         LocationID = Settings.Default.LocationID,
                         LoggedInUserID = Settings.Default.UserID,
                         ProductID = ldtBarcodeDetail.Rows[0]["ProductID"],
-                        SaleDate = "2025-02-13",
+                        SaleDate = dtSaleDate.DateTime.Date,
                         SizeID = ldtBarcodeDetail.Rows[0]["SizeID"],
                         StyleID = ldtBarcodeDetail.Rows[0]["StyleID"],
                     }, Formatting.Indented);
@@ -476,15 +476,14 @@ namespace PosSales
         }
 
         /// <summary>
-        /// Cash is set to whatever the sales value leaves after UPI and card. Example: sales 3000,
-        /// UPI 1000, card 500 gives cash 1500. It is based on lblSalesValue (gross MRP), not on the
-        /// invoice value.
+        /// Cash is set to whatever the invoice value leaves after UPI and card. Example: invoice
+        /// 3000, UPI 1000, card 500 gives cash 1500.
         /// </summary>
         private void btnCash_Click(object sender, EventArgs e)
         {
             // All three amounts must be numeric text; ClearAll puts "0" in each for that reason.
             // The result can be negative if the other two already exceed the sale.
-            decimal Total = Convert.ToDecimal(lblSalesValue.Text) - Convert.ToDecimal(txtUpi.Text) - Convert.ToDecimal(txtCard.Text);
+            decimal Total = Convert.ToDecimal(lblInvoiceValue.Text) - Convert.ToDecimal(txtUpi.Text) - Convert.ToDecimal(txtCard.Text);
             txtCash.Text = Total.ToString();
             txtCash.Enabled = true;
         }
@@ -494,7 +493,7 @@ namespace PosSales
         /// </summary>
         private void btnUPI_Click(object sender, EventArgs e)
         {
-            decimal Total = Convert.ToDecimal(lblSalesValue.Text) - Convert.ToDecimal(txtCash.Text) - Convert.ToDecimal(txtCard.Text);
+            decimal Total = Convert.ToDecimal(lblInvoiceValue.Text) - Convert.ToDecimal(txtCash.Text) - Convert.ToDecimal(txtCard.Text);
             txtUpi.Text = Total.ToString();
             txtUpi.Enabled = true;
         }
@@ -504,7 +503,7 @@ namespace PosSales
         /// </summary>
         private void btnCard_Click(object sender, EventArgs e)
         {
-            decimal Total = Convert.ToDecimal(lblSalesValue.Text) - Convert.ToDecimal(txtCash.Text) - Convert.ToDecimal(txtUpi.Text);
+            decimal Total = Convert.ToDecimal(lblInvoiceValue.Text) - Convert.ToDecimal(txtCash.Text) - Convert.ToDecimal(txtUpi.Text);
             txtCard.Text = Total.ToString();
             txtCard.Enabled = true;
         }
@@ -738,8 +737,12 @@ namespace PosSales
         /// </summary>
         private void lueBatchno_EditValueChanged(object sender, EventArgs e)
         {
-            // A null EditValue yields an empty literal that matches no row, so the label keeps its
-            // previous value.
+            // A null EditValue leaves the label at its previous value; the table may then have no
+            // columns to filter, after a scan that found no records.
+            if (lueBatchno.EditValue == null)
+            {
+                return;
+            }
             string filterExpr = "GoodsBarcodeHeaderID ='" + lueBatchno.EditValue?.ToString() + "' ";
             // If several rows share the header ID, the last one wins.
             foreach (DataRow dr in ldtBarcodeDetail.Select(filterExpr))

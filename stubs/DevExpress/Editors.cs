@@ -316,7 +316,6 @@ namespace DevExpress.XtraEditors
             Text = typed;
             SelectionStart = typed.Length;
             filling = false;
-            DroppedDown = Items.Count > 0;
         }
     }
 

@@ -93,7 +93,48 @@ namespace PosSales.Tests
 
         /// <summary>Raises a control's event as the user's click, double-click or key press does.</summary>
         public void Raise(string control, string onEvent, EventArgs e) =>
-            typeof(Control).GetMethod(onEvent, Hidden).Invoke(Get<Control>(control), new object[] { e });
+            Get<Control>(control).GetType().GetMethod(onEvent, Hidden).Invoke(Get<Control>(control), new object[] { e });
+
+        /// <summary>The control that has the focus, found through the nested containers.</summary>
+        public Control Focused()
+        {
+            Control focused = Form;
+            while (focused is ContainerControl container && container.ActiveControl != null)
+                focused = container.ActiveControl;
+            return focused;
+        }
+
+        /// <summary>Types the EAN into the barcode box and presses Enter, as a scanner does.</summary>
+        public void Scan(string ean)
+        {
+            Get<TextEdit>("txtQty").Text = "";
+            Enter(ean);
+            WaitFor(() => Get<TextEdit>("txtQty").Text == "1");
+        }
+
+        public void Enter(string ean)
+        {
+            Get<TextEdit>("txtBarcode").Text = ean;
+            Raise("txtBarcode", "OnKeyPress", new KeyPressEventArgs('\r'));
+        }
+
+        /// <summary>Adds the scanned item to the bill and waits until the entry area is reset.</summary>
+        public void Add()
+        {
+            Click("simpleButton1");
+            WaitFor(() => Get<TextEdit>("txtBarcode").Text == "");
+        }
+
+        /// <summary>Runs the action and returns the text of the message box that it leads to.</summary>
+        public string Message(Action act)
+        {
+            int before = Messages.Count;
+            act();
+            WaitFor(() => Messages.Count > before);
+            return Messages[before];
+        }
+
+        public string Text(string control) => Get<Control>(control).Text;
 
         public void WaitFor(Func<bool> done)
         {
