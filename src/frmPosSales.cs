@@ -619,8 +619,9 @@ namespace PosSales
             gridControl2.Refresh();
             gridControl2.RefreshDataSource();
 
-            // All totals restart at zero and are rebuilt from every row in ldtSalesDetail on each
-            // add. The labels therefore always reflect the whole bill, not only the last item.
+            // All totals and the tax table restart empty and are rebuilt from every row in
+            // ldtSalesDetail on each add. They therefore always reflect the whole bill, not only the
+            // last item, and each item's taxes stand once in ldtSalesDetailTax.
             decimal salVal = 0;
             decimal disVal = 0;
             decimal invVal = 0;
@@ -630,6 +631,7 @@ namespace PosSales
             decimal igstAmt = 0;
             // The tax API is called once per row on every add. Adding the nth item makes n round
             // trips, and each tax row is stamped with the current intTempID.
+            this.ldtSalesDetailTax.Rows.Clear();
             foreach (DataRow ldrow in this.ldtSalesDetail.Rows)
             {
                 // Sales value is gross MRP times Qty, not the discounted amount. So for every row,
@@ -656,7 +658,7 @@ namespace PosSales
                 var endpoint = Config.Configuration["ApiSettings:BackEndApiUrl"] + "api/POSOrder/GetItemSaleTaxPattern";
 
                 // The per-item tax table is replaced on every row. Only its rows are copied into
-                // the cumulative ldtSalesDetailTax below.
+                // ldtSalesDetailTax below.
                 this.ldtPerSalesDetailTax = ConvertJsonDataToDataTable(await commonFunctions.GetDataFromApi(endpoint, parameters));
 
                 if (this.ldtPerSalesDetailTax.Rows.Count > 0)
@@ -799,20 +801,8 @@ namespace PosSales
 
             this.ldtCustomer.Rows.Add(row);
 
-            // Rows are copied into dictionaries because System.Text.Json does not serialize a
-            // DataRow's values directly. The API receives a JSON array string in pData.
-            var jsonList = new List<Dictionary<string, object>>();
-            foreach (DataRow dataRow in this.ldtCustomer.Rows)
-            {
-                var dict = new Dictionary<string, object>();
-                foreach (DataColumn col in ldtCustomer.Columns)
-                {
-                    dict[col.ColumnName] = dataRow[col];
-                }
-                jsonList.Add(dict);
-            }
-
-            string jsonData = System.Text.Json.JsonSerializer.Serialize(jsonList, new JsonSerializerOptions { WriteIndented = true });
+            // The API receives a JSON array string in pData.
+            string jsonData = TableToJson(this.ldtCustomer);
 
             Dictionary<string, object> parameters = new Dictionary<string, object>
                         {
@@ -823,6 +813,26 @@ namespace PosSales
             var endpoint = Config.Configuration["ApiSettings:BackEndApiUrl"] + "api/Supplier/InsertOrUpdateSupplierPosSale";
             response = await commonFunctions.InsertSupplier(endpoint, parameters);
             Convert.ToBoolean(response.Success);
+        }
+
+        /// <summary>
+        /// Turns a table into a JSON array string. Rows are copied into dictionaries because
+        /// System.Text.Json does not serialize a DataRow's values directly; DBNull becomes null.
+        /// </summary>
+        private string TableToJson(DataTable table)
+        {
+            var jsonList = new List<Dictionary<string, object>>();
+            foreach (DataRow dataRow in table.Rows)
+            {
+                var dict = new Dictionary<string, object>();
+                foreach (DataColumn col in table.Columns)
+                {
+                    dict[col.ColumnName] = dataRow[col] == DBNull.Value ? null : dataRow[col];
+                }
+                jsonList.Add(dict);
+            }
+
+            return System.Text.Json.JsonSerializer.Serialize(jsonList, new JsonSerializerOptions { WriteIndented = true });
         }
 
         /// <summary>
@@ -1012,8 +1022,49 @@ namespace PosSales
             ShowNumericKeyboard();
         }
 
-        private void btnSave_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Sends the bill's header, detail, tax and payment rows to the back end, which keeps them
+        /// and lowers the sold batches' stock. A saved bill leaves the screen on a new bill.
+        /// </summary>
+        private async void btnSave_Click(object sender, EventArgs e)
         {
+            // The table is cleared first, so exactly one bill header is sent per click.
+            this.ldtSales.Rows.Clear();
+            DataRow row = this.ldtSales.NewRow();
+            row["FactoryID"] = Settings.Default.FactoryID;
+            row["BrandID"] = Settings.Default.BrandID;
+            row["GoodsSalesID"] = 0;
+            row["GoodsSalesNo"] = 0;
+            row["GoodsSalesDate"] = dtSaleDate.DateTime.Date;
+            row["LocationID"] = Settings.Default.LocationID;
+            row["CustomerID"] = Convert.ToInt32(slkueCustomer.EditValue);
+            row["SalesAmount"] = lblInvoiceValue.Text;
+            this.ldtSales.Rows.Add(row);
+
+            // The payment rows stand in ClearPayment's order: Card, Cash, UPI.
+            this.ldtSalesPayment.Rows[0]["Amount"] = txtCard.Text;
+            this.ldtSalesPayment.Rows[1]["Amount"] = txtCash.Text;
+            this.ldtSalesPayment.Rows[2]["Amount"] = txtUpi.Text;
+            foreach (DataRow paymentRow in this.ldtSalesPayment.Rows)
+            {
+                paymentRow["TempID"] = intTempID;
+            }
+
+            Dictionary<string, object> parameters = new Dictionary<string, object>
+                        {
+                            { "pFactoryID", Settings.Default.FactoryID},
+                            { "pLoggedInUserID", Settings.Default.UserID},
+                            { "pSales", TableToJson(this.ldtSales) },
+                            { "pSalesDetail", TableToJson(this.ldtSalesDetail) },
+                            { "pSalesDetailTax", TableToJson(this.ldtSalesDetailTax) },
+                            { "pSalesPayment", TableToJson(this.ldtSalesPayment) }
+                        };
+            var endpoint = Config.Configuration["ApiSettings:BackEndApiUrl"] + "api/GoodsSales/InsertGoodsSalesPosSale";
+            DBResponse response = await commonFunctions.InsertSupplier(endpoint, parameters);
+            if (response.Success)
+            {
+                btnNew_Click(sender, e);
+            }
         }
     }
 }

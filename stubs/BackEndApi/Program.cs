@@ -104,4 +104,22 @@ app.MapPost("api/POSOrder/GetItemSaleTaxPattern", (JsonObject p) =>
     }
 });
 
+// Keeps the bill's tables and lowers each sold batch's stock by the quantity sold.
+app.MapPost("api/GoodsSales/InsertGoodsSalesPosSale", (JsonObject p) =>
+{
+    lock (gate)
+    {
+        var bill = new JsonObject();
+        foreach (var table in new[] { "pSales", "pSalesDetail", "pSalesDetailTax", "pSalesPayment" })
+            bill[table[1..]] = JsonNode.Parse(Text(p[table]));
+        Table("Bills").Add(bill);
+        foreach (var row in bill["SalesDetail"]!.AsArray())
+        {
+            var batch = Table("Batches").First(b => Same(b, "GoodsBarcodeHeaderID", row!["GoodsBarcodeHeaderID"]));
+            batch["BalanceQuantity"] = (int)(Number(batch["BalanceQuantity"]) - Number(row!["Qty"]));
+        }
+        return Success();
+    }
+});
+
 app.Run();

@@ -12,7 +12,7 @@ namespace PosSales.Tests
 {
     public class SalesScreenTests
     {
-        const string Shirt = "8901234500011", Jeans = "8901234500028", Belt = "8901234500035";
+        const string Shirt = "8901234500011", Jeans = "8901234500028", Belt = "8901234500035", Socks = "8901234500042";
 
         [Fact]
         public void OpeningTheScreenLoadsTheFactorysCustomersDatesTodaySeedsPaymentsAndHidesTheKeypad()
@@ -221,6 +221,35 @@ namespace PosSales.Tests
                 screen.Click("btnUPI");
                 Assert.Equal("49.1", screen.Text("txtUpi"));
                 Assert.True(screen.Get<TextEdit>("txtUpi").Enabled);
+            });
+        }
+
+        [Fact]
+        public void SavingABillClearsTheScreenAndLowersTheSoldBatchesStock()
+        {
+            Screen.Run(screen =>
+            {
+                var batch = screen.Get<LookUpEdit>("lueBatchno");
+                Func<string, int> stock = ean =>
+                {
+                    screen.Scan(ean);
+                    batch.SelectedIndex = 0;
+                    return int.Parse(screen.Text("lblStockQuantity"));
+                };
+                int socks = stock(Socks), jeans = stock(Jeans);
+                screen.Get<SearchLookUpEdit>("slkueCustomer").SelectedIndex = 0;
+                stock(Socks);
+                screen.Click("btnPlus");
+                screen.Add();
+                stock(Jeans);
+                screen.Add();
+                Assert.Equal(4, screen.Table("ldtSalesDetailTax").Rows.Count);
+                screen.Click("btnCash");
+                screen.Click("btnSave");
+                screen.WaitFor(() => screen.Table("ldtSalesDetail").Rows.Count == 0);
+                Assert.Equal(new[] { "0", "0", "0" }, new[] { "lblInvoiceValue", "txtCash", "txtTotaltax" }.Select(screen.Text));
+                Assert.Equal(socks - 2, stock(Socks));
+                Assert.Equal(jeans - 1, stock(Jeans));
             });
         }
 
