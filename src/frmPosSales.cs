@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Text.Json;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
@@ -181,6 +182,20 @@ namespace PosSales
             this.tablecreatePerSalesDetailTax();
             this.tablecreateCustomer();
 
+            await this.FillCustomer();
+
+            dtSaleDate.DateTime = DateTime.Now;
+
+            // Seeds the three payment rows and binds the grid before any scan.
+            this.ClearPayment();
+            gcNumeriText.Visible = false;
+        }
+        /// <summary>
+        /// Fetches the customer list into the customer lookup; called on load and after a walk-in
+        /// customer is added.
+        /// </summary>
+        private async Task FillCustomer()
+        {
             // The customer list is scoped to the configured factory and logged-in user.
             Dictionary<string, object> parameters = new Dictionary<string, object>
                         {
@@ -195,12 +210,6 @@ namespace PosSales
             slkueCustomer.Properties.DisplayMember = "SupplierName";
             slkueCustomer.Properties.DataSource = ldt;
             slkueCustomer.Properties.NullText = null;
-
-            dtSaleDate.DateTime = DateTime.Now;
-
-            // Seeds the three payment rows and binds the grid before any scan.
-            this.ClearPayment();
-            gcNumeriText.Visible = false;
         }
         /// <summary>
         /// Resets the payment table to exactly three rows, one per payment mode, each with amount
@@ -812,7 +821,8 @@ namespace PosSales
                         };
             var endpoint = Config.Configuration["ApiSettings:BackEndApiUrl"] + "api/Supplier/InsertOrUpdateSupplierPosSale";
             response = await commonFunctions.InsertSupplier(endpoint, parameters);
-            Convert.ToBoolean(response.Success);
+            if (Convert.ToBoolean(response.Success))
+                await this.FillCustomer();
         }
 
         /// <summary>

@@ -1,11 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Linq;
-using System.Threading.Tasks;
 using DevExpress.XtraEditors;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace PosSales.Tests
@@ -71,7 +68,7 @@ namespace PosSales.Tests
         }
 
         [Fact]
-        public void AddingAWalkInCustomerNeedsAPhoneNumberAndPostsItToTheBackEnd()
+        public void AddingAWalkInCustomerNeedsAPhoneNumberAndMakesItFindableInTheCustomerLookup()
         {
             Screen.Run(screen =>
             {
@@ -79,16 +76,14 @@ namespace PosSales.Tests
                 screen.Get<TextEdit>("txtCustomername").Text = "Priya Nair";
                 screen.Get<TextEdit>("txtPhoneno").Text = "9445566778";
                 screen.Click("btnCustomerAdd");
-                screen.WaitFor(() => Customers().Contains("Priya Nair"));
+                var customer = screen.Get<SearchLookUpEdit>("slkueCustomer");
+                screen.WaitFor(() =>
+                {
+                    customer.Text = "priya";
+                    screen.Raise("slkueCustomer", "OnTextUpdate", EventArgs.Empty);
+                    return customer.Items.Cast<object>().Any(item => item.ToString() == "Priya Nair");
+                });
             });
-        }
-
-        static List<string> Customers()
-        {
-            var parameters = new Dictionary<string, object> { { "pFactoryID", 1 }, { "pLoggedInUserID", 1 } };
-            var endpoint = Config.Configuration["ApiSettings:BackEndApiUrl"] + "api/Supplier/GetPosSaleCustomerList";
-            return Task.Run(() => new CommonFunctions().GetDataFromApi(endpoint, parameters)).Result
-                .Select(customer => ((JObject)customer)["SupplierName"].ToString()).ToList();
         }
 
         [Fact]
