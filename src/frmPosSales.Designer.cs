@@ -723,6 +723,7 @@ namespace PosSales
             // 
             // txtQty
             // 
+            this.txtQty.EditValue = "0";
             this.txtQty.Location = new System.Drawing.Point(742, 32);
             this.txtQty.Name = "txtQty";
             this.txtQty.Properties.AutoHeight = false;

@@ -296,6 +296,8 @@ namespace PosSales
                             {
                                 MessageBox.Show(btn.Text + " Clicked!");
                             };
+                            // The previous scan's button of the same name goes first, so they don't pile up.
+                            this.Controls[btn.Name]?.Dispose();
                             this.Controls.Add(btn);
                         }
 
@@ -333,9 +335,9 @@ namespace PosSales
                     List<object> lDis = await commonFunctions.GetDataFromApi(ep, gds);
                     ldtDiscount = ConvertJsonDataToDataTable(lDis);
 
-                    // Uses the first discount row. The add handler later reads this label as the
-                    // discount percent.
-                    lblDiscountPer.Text = ldtDiscount.Rows[0]["DiscountPercentage"].ToString();
+                    // Uses the first discount row, or 0 where none comes back. The add handler later
+                    // reads this label as the discount percent.
+                    lblDiscountPer.Text = ldtDiscount.Rows.Count > 0 ? ldtDiscount.Rows[0]["DiscountPercentage"].ToString() : "0";
                     // A fresh scan starts at quantity 1, the lowest value btnMinus allows.
                     txtQty.Text = "1";
 
@@ -570,7 +572,8 @@ namespace PosSales
 
         private async void simpleButton1_Click(object sender, EventArgs e)
         {
-            if (this.txtBarcode.Text.Trim() == "")
+            // A barcode whose scan found no records leaves ldtBarcodeDetail empty.
+            if (this.txtBarcode.Text.Trim() == "" || this.ldtBarcodeDetail.Rows.Count == 0)
             {
                 MessageBox.Show("Scan Eanbarcode");
                 this.txtBarcode.Focus();
@@ -584,9 +587,23 @@ namespace PosSales
                 this.txtQty.Focus();
                 return;
             }
-            // The new row reads the first barcode-detail row for item data but takes the batch
-            // from lueBatchno. Both must come from the current scan, so this must run after
-            // txtBarcode_KeyPress has filled ldtBarcodeDetail.
+            // The tax lookup below needs the customer.
+            if (slkueCustomer.EditValue == null)
+            {
+                MessageBox.Show("Select Customer");
+                this.slkueCustomer.Focus();
+                return;
+            }
+            // The new row reads the first barcode-detail row for item data, and the batch, its
+            // stock, cost and price from the row chosen in lueBatchno. Both must come from the
+            // current scan, so this must run after txtBarcode_KeyPress has filled ldtBarcodeDetail.
+            DataRow batchRow = ldtBarcodeDetail.Rows.Cast<DataRow>().FirstOrDefault(dr => dr["GoodsBarcodeHeaderID"].Equals(lueBatchno.EditValue));
+            if (batchRow == null)
+            {
+                MessageBox.Show("Select BatchNo");
+                this.lueBatchno.Focus();
+                return;
+            }
             DataRow row = this.ldtSalesDetail.NewRow();
             row["FactoryID"] = Settings.Default.FactoryID;
             row["BrandID"] = Settings.Default.BrandID;
@@ -596,32 +613,33 @@ namespace PosSales
             row["ItemID"] = ldtBarcodeDetail.Rows[0]["ItemID"].ToString();
             row["StockNo"] = lblStockno.Text;
             row["StyleName"] = lblArticle.Text;
-            row["TaxPercentage"] = Settings.Default.FactoryID;
+            row["TaxPercentage"] = ldtBarcodeDetail.Rows[0]["TaxPercentage"].ToString();
             row["SizeID"] = ldtBarcodeDetail.Rows[0]["SizeID"].ToString();
             row["SizeName"] = lblSize.Text;
             row["EanBarcode"] = txtBarcode.Text;
             row["BatchNo"] = lueBatchno.Text;
-            row["BalanceQuantity"] = ldtBarcodeDetail.Rows[0]["BalanceQuantity"].ToString();
-            row["CostPrice"] = ldtBarcodeDetail.Rows[0]["CostPrice"].ToString();
-            row["MrpPrice"] = ldtBarcodeDetail.Rows[0]["MrpPrice"].ToString();
+            row["BalanceQuantity"] = batchRow["BalanceQuantity"].ToString();
+            row["CostPrice"] = batchRow["CostPrice"].ToString();
+            row["MrpPrice"] = batchRow["MrpPrice"].ToString();
             row["ItemName"] = ldtBarcodeDetail.Rows[0]["ItemName"].ToString();
             row["DiscountPercentage"] = lblDiscountPer.Text;
-            row["DiscountPrice"] = Convert.ToDecimal(ldtBarcodeDetail.Rows[0]["MrpPrice"]) * Convert.ToDecimal(lblDiscountPer.Text) / 100;
+            row["DiscountPrice"] = Convert.ToDecimal(batchRow["MrpPrice"]) * Convert.ToDecimal(lblDiscountPer.Text) / 100;
             // Example: MrpPrice 1000, discount 10, Qty 3 gives DiscountPrice 100 and
             // DiscountAmount 300. The discount is always taken off the MRP, never off a prior
             // selling price.
-            row["DiscountAmount"] = Convert.ToDecimal(ldtBarcodeDetail.Rows[0]["MrpPrice"]) * Convert.ToDecimal(lblDiscountPer.Text) / 100 * Convert.ToDecimal(txtQty.Text);
+            row["DiscountAmount"] = Convert.ToDecimal(batchRow["MrpPrice"]) * Convert.ToDecimal(lblDiscountPer.Text) / 100 * Convert.ToDecimal(txtQty.Text);
             row["ProductName"] = ldtBarcodeDetail.Rows[0]["ProductName"].ToString();
             row["Qty"] = txtQty.Text;
             row["TempID"] = intTempID;
-            row["TaxPatternID"] = Settings.Default.FactoryID;
+            // The tax lookup below fills the item's tax pattern.
+            row["TaxPatternID"] = 0;
             // Unit price after discount: 1000 - 1000 * 10 / 100 = 900. The MRP is converted
             // through its string form here and directly in the second term, so both must parse as
             // decimal.
-            row["SellingPrice"] = Convert.ToDecimal(ldtBarcodeDetail.Rows[0]["MrpPrice"].ToString()) - Convert.ToDecimal(ldtBarcodeDetail.Rows[0]["MrpPrice"]) * Convert.ToDecimal(lblDiscountPer.Text) / 100;
+            row["SellingPrice"] = Convert.ToDecimal(batchRow["MrpPrice"].ToString()) - Convert.ToDecimal(batchRow["MrpPrice"]) * Convert.ToDecimal(lblDiscountPer.Text) / 100;
             // Line total is the discounted unit price times quantity: 900 * 3 = 2700. The grid
             // footer sums this column.
-            row["SellingAmount"] = (Convert.ToDecimal(ldtBarcodeDetail.Rows[0]["MrpPrice"].ToString()) - Convert.ToDecimal(ldtBarcodeDetail.Rows[0]["MrpPrice"]) * Convert.ToDecimal(lblDiscountPer.Text) / 100) * Convert.ToDecimal(txtQty.Text);
+            row["SellingAmount"] = (Convert.ToDecimal(batchRow["MrpPrice"].ToString()) - Convert.ToDecimal(batchRow["MrpPrice"]) * Convert.ToDecimal(lblDiscountPer.Text) / 100) * Convert.ToDecimal(txtQty.Text);
 
             this.ldtSalesDetail.Rows.Add(row);
             gridControl2.DataSource = this.ldtSalesDetail;
@@ -649,8 +667,8 @@ namespace PosSales
                 disVal = disVal + Convert.ToDecimal(ldrow["DiscountAmount"]);
                 invVal = invVal + Convert.ToDecimal(ldrow["SellingAmount"]);
 
-                // slkueCustomer.EditValue is dereferenced with ToString, so a customer must be
-                // selected before an item is added; a null EditValue throws here.
+                // slkueCustomer.EditValue is dereferenced with ToString; the customer check above
+                // makes sure one is selected.
                 Dictionary<string, object> parameters = new Dictionary<string, object>
                         {
                             { "pFactoryID", Settings.Default.FactoryID},
@@ -680,6 +698,7 @@ namespace PosSales
                         TaxRow["CreatedUserID"] = Settings.Default.UserID;
                         TaxRow["TaxPatternDetailID"] = Detailrow["TaxPatternDetailID"];
                         TaxRow["TaxPatternID"] = Detailrow["TaxPatternID"];
+                        ldrow["TaxPatternID"] = Detailrow["TaxPatternID"];
                         TaxRow["TaxValue"] = Detailrow["TaxValue"];
                         TaxRow["Quantity"] = Detailrow["Quantity"];
                         TaxRow["Price"] = Detailrow["Price"];
@@ -720,14 +739,13 @@ namespace PosSales
             // Total tax is the sum of the three already-rounded totals.
             txtTotaltax.Text = (sgstAmt + cgstAmt + igstAmt).ToString();
 
-            // Resets the entry area so the next scan starts clean. txtQty becomes empty rather
-            // than "0", so the plus and minus buttons need a quantity re-entered before they can
-            // parse it.
+            // Resets the entry area so the next scan starts clean. txtQty goes back to "0", as
+            // ClearAll leaves it, so the plus and minus buttons can parse it.
             txtBarcode.Text = "";
             txtBarcode.Focus();
             ldtBarcodeDetail.Rows.Clear();
             lueBatchno.Properties.DataSource = ldtBarcodeDetail;
-            txtQty.Text = "";
+            txtQty.Text = "0";
 
             lblProduct.Text = "Product";
             lblStockno.Text = "StockNo";
@@ -823,6 +841,8 @@ namespace PosSales
             response = await commonFunctions.InsertSupplier(endpoint, parameters);
             if (Convert.ToBoolean(response.Success))
                 await this.FillCustomer();
+            else
+                MessageBox.Show("Customer Not Saved!");
         }
 
         /// <summary>

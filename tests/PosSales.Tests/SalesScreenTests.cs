@@ -117,16 +117,24 @@ namespace PosSales.Tests
         }
 
         [Fact]
-        public void AnEanWithTwoBatchesShowsNoStockUntilABatchIsPicked()
+        public void AnEanWithTwoBatchesShowsNoStockUntilABatchIsPickedAndAddsThePickedBatch()
         {
             Screen.Run(screen =>
             {
+                screen.Get<SearchLookUpEdit>("slkueCustomer").SelectedIndex = 0;
+                screen.Scan(Shirt);
+                screen.Add();
                 screen.Scan(Jeans);
                 var batch = screen.Get<LookUpEdit>("lueBatchno");
                 Assert.Equal(new[] { "B-2402", "B-2405" }, batch.Items.Cast<object>().Select(item => item.ToString()));
                 Assert.Equal("0", screen.Text("lblStockQuantity"));
+                Assert.Equal("Select BatchNo", screen.Message(() => screen.Click("simpleButton1")));
                 batch.SelectedIndex = 1;
                 Assert.Equal("8", screen.Text("lblStockQuantity"));
+                screen.Add();
+                var row = screen.Table("ldtSalesDetail").Rows.Cast<DataRow>().Last();
+                Assert.Equal(new object[] { 1003, "B-2405", 8m, 1150m, 2599m, 2469.05m },
+                    new[] { "GoodsBarcodeHeaderID", "BatchNo", "BalanceQuantity", "CostPrice", "MrpPrice", "SellingAmount" }.Select(column => row[column]));
             });
         }
 
@@ -164,20 +172,25 @@ namespace PosSales.Tests
                 Assert.Equal(new[] { "2998", "299.8", "2698.2", "64.24", "64.24", "0", "128.48" },
                     new[] { "lblSalesValue", "lblDiscountValue", "lblInvoiceValue", "txtSgstAmt", "txtCgstAmt", "txtIgstAmt", "txtTotaltax" }.Select(screen.Text));
                 Assert.Contains("Qty: SUM=2    SellingAmount: SUM=2698.2", screen.Get<DevExpress.XtraGrid.GridControl>("gridControl2").Controls.Cast<System.Windows.Forms.Control>().Select(control => control.Text));
-                Assert.Equal(new[] { "", "", "Product", "0", "0" },
+                Assert.Equal(new[] { "", "0", "Product", "0", "0" },
                     new[] { "txtBarcode", "txtQty", "lblProduct", "lblStockQuantity", "lblDiscountPer" }.Select(screen.Text));
+                Assert.Equal("Qty is not Greaterthan Stock Qty", screen.Message(() => screen.Click("btnPlus")));
             });
         }
 
         [Fact]
-        public void AddNeedsAScannedBarcodeAndAQuantity()
+        public void AddNeedsAFoundBarcodeAQuantityAndACustomer()
         {
             Screen.Run(screen =>
             {
                 Assert.Equal("Scan Eanbarcode", screen.Message(() => screen.Click("simpleButton1")));
+                Assert.Equal("No Records Found!", screen.Message(() => screen.Enter("8901234500099")));
+                Assert.Equal("Scan Eanbarcode", screen.Message(() => screen.Click("simpleButton1")));
                 screen.Scan(Shirt);
                 screen.Get<TextEdit>("txtQty").Text = "0";
                 Assert.Equal("Enter Quantity", screen.Message(() => screen.Click("simpleButton1")));
+                screen.Get<TextEdit>("txtQty").Text = "1";
+                Assert.Equal("Select Customer", screen.Message(() => screen.Click("simpleButton1")));
                 Assert.Empty(screen.Table("ldtSalesDetail").Rows);
             });
         }
@@ -195,6 +208,8 @@ namespace PosSales.Tests
                 screen.Add();
                 Assert.Equal(new[] { "3797", "299.8", "3497.2", "64.24", "64.24", "85.61", "214.09" },
                     new[] { "lblSalesValue", "lblDiscountValue", "lblInvoiceValue", "txtSgstAmt", "txtCgstAmt", "txtIgstAmt", "txtTotaltax" }.Select(screen.Text));
+                Assert.Equal(new object[] { 5m, 1, 12m, 3 },
+                    screen.Table("ldtSalesDetail").Rows.Cast<DataRow>().SelectMany(row => new[] { row["TaxPercentage"], row["TaxPatternID"] }));
             });
         }
 
