@@ -234,7 +234,7 @@ namespace PosSales
 
             // Char 13 is Enter. Barcode scanners typically end a scan with it, so the lookup fires
             // once per scan.
-            if (e.KeyChar.ToString() == ((char)13).ToString())
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // Only the length is checked: exactly 13 characters. Non-digit characters still
                 // reach the API.
