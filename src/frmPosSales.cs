@@ -874,7 +874,7 @@ namespace PosSales
             phonetext = true;
             barcodetext = false;
             gcNumeriText.Visible = true;
-            gcNumeriText.Location = new System.Drawing.Point((8), (184));
+            gcNumeriText.Location = new System.Drawing.Point(8, 184);
 
             // Resize the group
             gcNumeriText.Width = 266;
@@ -1038,7 +1038,7 @@ namespace PosSales
             phonetext = false;
             barcodetext = true;
             gcNumeriText.Visible = true;
-            gcNumeriText.Location = new System.Drawing.Point((211), (72));
+            gcNumeriText.Location = new System.Drawing.Point(211, 72);
             gcNumeriText.BringToFront();
         }
 
