@@ -772,7 +772,7 @@ namespace PosSales
             {
                 return;
             }
-            string filterExpr = "GoodsBarcodeHeaderID ='" + lueBatchno.EditValue?.ToString() + "' ";
+            string filterExpr = "GoodsBarcodeHeaderID ='" + lueBatchno.EditValue.ToString() + "' ";
             // If several rows share the header ID, the last one wins.
             foreach (DataRow dr in ldtBarcodeDetail.Select(filterExpr))
             {
@@ -816,8 +816,6 @@ namespace PosSales
                 MessageBox.Show("Enter PhoneNo...");
                 return;
             }
-            DBResponse response = new DBResponse();
-
             // The table is cleared first, so exactly one customer is sent per click.
             this.ldtCustomer.Rows.Clear();
             DataRow row = this.ldtCustomer.NewRow();
@@ -838,8 +836,8 @@ namespace PosSales
                             {"pData",jsonData }
                         };
             var endpoint = Config.Configuration["ApiSettings:BackEndApiUrl"] + "api/Supplier/InsertOrUpdateSupplierPosSale";
-            response = await commonFunctions.InsertSupplier(endpoint, parameters);
-            if (Convert.ToBoolean(response.Success))
+            DBResponse response = await commonFunctions.InsertSupplier(endpoint, parameters);
+            if (response.Success)
                 await this.FillCustomer();
             else
                 MessageBox.Show("Customer Not Saved!");
